@@ -25,8 +25,8 @@ namespace InstallOne.Tests {
 
         [Fact]
         public void BothImagesAreBitmapsOfTheirPlaceholdersSize() {
-            Assert.Equal(new System.Drawing.Size(4, 4), Resources.isblue.Size);
-            Assert.Equal(new System.Drawing.Size(4, 4), Resources.Setupimage_copy.Size);
+            Assert.Equal(new System.Drawing.Bitmap(PlaceholderPath("isblue.png")).Size, Resources.isblue.Size);
+            Assert.Equal(new System.Drawing.Bitmap(PlaceholderPath("Setupimage_copy.png")).Size, Resources.Setupimage_copy.Size);
         }
 
         [Fact]
